@@ -31,9 +31,10 @@ namespace Library
         /// </summary>
         public FormMessageBox(string text, string heading, MessageBoxButtons buttons, MessageBoxIcon icon, XmlElement lang)
         {
+            // Before InitializeComponent, so that the box keeps its caption bar and its client size.
+            Text = heading;
             InitializeComponent();
             TableButtons.Table = new StringTable(lang["FormMessageBox"]["TableButtons"].OuterXml);
-            Text = heading;
             LabelText.Text = text;
             // MessageBoxIcon counts in sixteens: None, Hand, Question, Exclamation, Asterisk.
             Icon[] Icons = { null, SystemIcons.Hand, SystemIcons.Question, SystemIcons.Exclamation, SystemIcons.Asterisk };

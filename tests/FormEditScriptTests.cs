@@ -22,7 +22,7 @@ public class FormEditScriptTests
             foreach (Form Box in Application.OpenForms.OfType<FormMessageBox>().ToList())
             {
                 var Pushes = Box.Controls["PanelPush"].Controls.Cast<Button>().Reverse();
-                Prompts += Box.Text + "|" + Box.Controls["LabelText"].Text + "|" + string.Join(",", Pushes.Select(B => B.Text));
+                Prompts += Box.Text + "|" + Box.Controls["LabelText"].Text + "|" + string.Join(",", Pushes.Select(B => B.Text)) + "|" + Box.ClientSize.Height;
                 Pushes.First(B => B.Text == caption).PerformClick();
             }
         };
@@ -129,7 +129,7 @@ public class FormEditScriptTests
             }
         }, caption));
         Assert.Equal(kept_open, Open);
-        Assert.Equal("Confirm|Save changes?|Yes,No,Cancel", Prompts);
+        Assert.Equal("Confirm|Save changes?|Yes,No,Cancel|100", Prompts);
     }
 
     [Fact]
@@ -139,8 +139,8 @@ public class FormEditScriptTests
         Lang.LoadXml("<Lang><FormMessageBox><TableButtons><Yes Text='Ja' /><No Text='Nein' /></TableButtons></FormMessageBox></Lang>");
         using (Answer("Nein"))
         {
-            Assert.Equal(DialogResult.No, MyMessageBox.Show(null, "Text", "Heading", MessageBoxButtons.YesNo, MessageBoxIcon.Question, 1f, Lang.DocumentElement));
+            Assert.Equal(DialogResult.No, MyMessageBox.Show(null, "Text", "Heading", MessageBoxButtons.YesNo, MessageBoxIcon.Question, 1.5f, Lang.DocumentElement));
         }
-        Assert.Equal("Heading|Text|Ja,Nein", Prompts);
+        Assert.Equal("Heading|Text|Ja,Nein|150", Prompts);
     }
 }
