@@ -8,7 +8,7 @@ namespace Library
 {
     public partial class FormEditScript : Form
     {
-        string IName;
+        string InitName;
         public InitFile Init;
         Sizer TheSizer;
         float GrowRate;
@@ -24,7 +24,7 @@ namespace Library
             InitializeComponent();
             LangDocument.Add(typeof(FormMessageBox));
             AssemblyInfo TheInfo = new AssemblyInfo();
-            IName = TheInfo.RPath + "LibFormEditScript.Init";
+            InitName = TheInfo.RPath + "LibFormEditScript.Init";
             Init = new InitFile();
             TheSizer = new Sizer(this);
             GrowRate = grow_rate;
@@ -54,7 +54,7 @@ namespace Library
             // Sizing by GrowRate runs before the saved placement is loaded and applied.
             TheSizer.Update(GrowRate);
             TheSizer.FormMin(GrowRate);
-            Init.FileLoad(IName);
+            Init.FileLoad(InitName);
             Init.FormLoad(this);
         }
         /// <summary>
@@ -93,7 +93,7 @@ namespace Library
             if (!e.Cancel)
             {
                 Init.FormSave(this);
-                Init.FileSave(IName);
+                Init.FileSave(InitName);
             }
         }
     }
