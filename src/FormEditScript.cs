@@ -23,8 +23,7 @@ namespace Library
         {
             InitializeComponent();
             LangDocument.Add(typeof(FormMessageBox));
-            AssemblyInfo TheInfo = new AssemblyInfo();
-            InitName = TheInfo.RPath + "LibFormEditScript.Init";
+            InitName = new AssemblyInfo().RPath + "LibFormEditScript.Init";
             Init = new InitFile();
             TheSizer = new Sizer(this);
             GrowRate = grow_rate;
@@ -66,8 +65,7 @@ namespace Library
         {
             if (!ReadOnly)
             {
-                DialogResult DRes = this.DialogResult;
-                if (DRes == System.Windows.Forms.DialogResult.Cancel)
+                if (this.DialogResult == System.Windows.Forms.DialogResult.Cancel)
                 {
                     
                     String Heading = TableMess.Table["AskHeading"];
